@@ -1,0 +1,4 @@
+// Stands in for ScriptHookVDotNet, which no registry serves.
+namespace GTA.Math
+{
+}
