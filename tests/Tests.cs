@@ -5,7 +5,7 @@ using Xunit;
 namespace ARS
 {
     /// <summary>
-    /// One test a job, through XmlSerializer.
+    /// Checks the types with XmlSerializer.
     /// </summary>
     public class Tests
     {
